@@ -1,5 +1,3 @@
-using DRAVEVIO.Robotics.Processes.Gap;
-
 namespace DRAVEVIO.Robotics.Processes.Gap
 {
 	/// <summary>
