@@ -12,10 +12,10 @@ namespace DRAVEVIO.Robotics.Processes.Gap
 
 		ProductionWindow CreateMenuControl(TaskLink t)
 		{				
-			ProductionWindow rootTask = new ProductionWindow(true);
-			rootTask.Init(t.TaskName);
+			ProductionWindow window = new ProductionWindow(true);
+			window.Init(t.TaskName);
 
-			return rootTask;
+			return window;
 		}
 
 		protected override void Dispose(bool disposing)
